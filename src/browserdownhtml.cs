@@ -26,10 +26,16 @@ namespace browserPlugtest
             // are kept.
             FileStream fs = new FileStream(strSavePath, FileMode.Append);
             StreamWriter writer = new StreamWriter(fs);
-            // Throws if attachObject is null; the job then never returns false.
-            writer.WriteLine(attachObject.ToString());
-            writer.Close();
-            fs.Close();
+            try
+            {
+                // Throws if attachObject is null; the job then never returns false.
+                writer.WriteLine(attachObject.ToString());
+            }
+            finally
+            {
+                writer.Close();
+                fs.Close();
+            }
             return true;
         }
     }
